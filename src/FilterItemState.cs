@@ -1,0 +1,8 @@
+namespace Nop.Plugin.MinoVia.AjaxFilter
+{
+    public enum FilterItemState
+    {
+        Unchecked,
+        Checked
+    }
+}

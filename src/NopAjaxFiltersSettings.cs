@@ -1,0 +1,6 @@
+namespace Nop.Plugin.MinoVia.AjaxFilter
+{
+    public class NopAjaxFiltersSettings
+    {
+    }
+}
