@@ -45,6 +45,11 @@ namespace AjaxFilter.Tests
             var second = NewPlugin();
             Assert.Throws<PostgresException>(() => second.Install());
             Assert.False(second.PluginDescriptor.Installed);
+
+            // The failed install closed its connection, so a retry on a clean database goes through.
+            Execute("DROP TABLE AttributeFilterGroup, SpecificationFilterGroup");
+            second.Install();
+            Assert.True(second.PluginDescriptor.Installed);
         }
 
         [Fact]

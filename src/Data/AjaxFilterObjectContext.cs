@@ -17,12 +17,18 @@ namespace Nop.Plugin.MinoVia.AjaxFilter.Data
         public void install()
         {
             _connection.Open();
-            DbCommand command = _connection.CreateCommand();
-            command.CommandText =
-                "CREATE TABLE AttributeFilterGroup (Id int PRIMARY KEY, Name varchar(400), IsMain boolean NOT NULL);" +
-                "CREATE TABLE SpecificationFilterGroup (Id int PRIMARY KEY, Name varchar(400), IsMain boolean NOT NULL, DisplayOrder int NOT NULL);";
-            command.ExecuteNonQuery();
-            _connection.Close();
+            try
+            {
+                DbCommand command = _connection.CreateCommand();
+                command.CommandText =
+                    "CREATE TABLE AttributeFilterGroup (Id int PRIMARY KEY, Name varchar(400), IsMain boolean NOT NULL);" +
+                    "CREATE TABLE SpecificationFilterGroup (Id int PRIMARY KEY, Name varchar(400), IsMain boolean NOT NULL, DisplayOrder int NOT NULL);";
+                command.ExecuteNonQuery();
+            }
+            finally
+            {
+                _connection.Close();
+            }
         }
     }
 }
